@@ -1,0 +1,7 @@
+namespace E_KYC.DAL.Enum
+{
+    public enum ClientBankAccountType
+    {
+        temp
+    }
+}
