@@ -12,6 +12,9 @@ namespace E_KYC.DAL.Enum
         Active,
 
         [Display(Name = "Suspend")]
-        Suspend
+        Suspend,
+
+        [Display(Name = "Inactive")]
+        Inactive
     }
 }

@@ -21,6 +21,15 @@ namespace E_KYC.DAL.Models
         }
     }
 
+    /// <summary>
+    /// Fields shared by the add and update admin requests; it keeps the empty base key.
+    /// </summary>
+    public class AdminRequestModel : BaseRequestModel
+    {
+        public string Password { get; set; }
+        public Guid GroupId { get; set; }
+    }
+
     public class AddAdminRequestModel : AdminRequestModel
     {
         public string Username { get; set; }

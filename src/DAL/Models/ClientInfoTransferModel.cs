@@ -26,11 +26,7 @@ namespace E_KYC.DAL.Models
     {
         public string FullName { get; set; }
         public string RealName { get; set; }
-        /// <summary>
-        /// A field, not a property, so neither JSON library binds or writes it under their default
-        /// settings.
-        /// </summary>
-        public ClientTypeEnum ClientType;
+        public ClientTypeEnum ClientType { get; set; }
         public string NRIC { get; set; }
         public GenderEnum Gender { get; set; }
         public NationalityEnum Nationality { get; set; }
@@ -142,6 +138,25 @@ namespace E_KYC.DAL.Models
         {
             return ClientId.ToString() + UpdateType.ToString();
         }
+    }
+
+    public class BankInfoModel
+    {
+        public string BankName { get; set; }
+
+        public string BranchName { get; set; }
+
+        public string AccountNo { get; set; }
+
+        public string AccountType { get; set; }
+
+        public string SwiftCode { get; set; }
+
+        public string? Address1 { get; set; }
+
+        public string? Address2 { get; set; }
+
+        public string? Address3 { get; set; }
     }
 
     public class PaymentDetailsModel

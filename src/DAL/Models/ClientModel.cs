@@ -160,6 +160,14 @@ namespace E_KYC.DAL.Models
         public List<HolderBoardModel> ShareHolders { get; set; }
     }
 
+    /// <summary>
+    /// The company section of the add and update client requests; TblCompanyInfo maps it like the
+    /// complete-info company section.
+    /// </summary>
+    public class CompanyInfoModel : ClientCompleteInfoCompany
+    {
+    }
+
     public class ClientCompleteInfoPersonal
     {
 

@@ -1,5 +1,4 @@
 using System.ComponentModel.DataAnnotations;
-using E_KYC.DAL.CustomAttributes;
 using E_KYC.DAL.Enum;
 using Newtonsoft.Json;
 

@@ -1,5 +1,4 @@
 using System.ComponentModel.DataAnnotations;
-using E_KYC.DAL.CustomAttributes;
 
 namespace E_KYC.DAL.Models;
 

@@ -1,4 +1,3 @@
-using E_KYC.DAL.CustomAttributes;
 using E_KYC.DAL.Enum;
 using Microsoft.AspNetCore.Http;
 
