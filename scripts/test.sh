@@ -23,4 +23,9 @@ CREATE USER IF NOT EXISTS 'ekyc'@'%' IDENTIFIED BY 'ekyc';
 GRANT ALL ON ekyc.* TO 'ekyc'@'%';
 SQL
 
+if ! redis-cli -h 127.0.0.1 ping >/dev/null 2>&1; then
+  redis-server --bind 127.0.0.1 --port 6379 --daemonize yes --logfile /tmp/ekyc-redis.log
+  for _ in $(seq 30); do redis-cli -h 127.0.0.1 ping >/dev/null 2>&1 && break; sleep 1; done
+fi
+
 dotnet test E_KYC.slnx --nologo
