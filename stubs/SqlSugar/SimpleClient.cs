@@ -6,9 +6,9 @@ public class SimpleClient<T> where T : class, new()
 {
     static EntityMap Map => EntityMap.For(typeof(T));
 
-    public SqlSugarClient Context { get; }
+    readonly SqlSugarClient context;
 
-    public SimpleClient(SqlSugarClient context) => Context = context;
+    public SimpleClient(SqlSugarClient context) => this.context = context;
 
     /// <summary>Inserts the row; a Guid key still empty gets a new Guid first.</summary>
     public bool Insert(T entity)
@@ -41,9 +41,9 @@ public class SimpleClient<T> where T : class, new()
     static string WhereKeys(int first) =>
         "WHERE " + string.Join(" AND ", Map.Keys.Select((k, i) => $"`{k.Name}` = @p{first + i}"));
 
-    int Execute(string sql, IEnumerable<object> values) => Context.Run(sql, values, command => command.ExecuteNonQuery());
+    int Execute(string sql, IEnumerable<object> values) => context.Run(sql, values, command => command.ExecuteNonQuery());
 
-    List<T> Query(string where, params object[] values) => Context.Run(
+    List<T> Query(string where, params object[] values) => context.Run(
         $"SELECT {string.Join(", ", Map.Columns.Select(c => $"`{c.Name}`"))} FROM `{Map.Table}` {where}", values, command =>
         {
             var rows = new List<T>();

@@ -11,13 +11,13 @@ public class ConnectionConfig
 
 public class SqlSugarClient
 {
-    public ConnectionConfig CurrentConnectionConfig { get; }
+    readonly ConnectionConfig config;
     public CodeFirstProvider CodeFirst { get; }
 
     /// <summary>Runs <paramref name="action"/> with the new client, so what it sets up applies to every table.</summary>
     public SqlSugarClient(ConnectionConfig config, Action<SqlSugarClient> action)
     {
-        CurrentConnectionConfig = config;
+        this.config = config;
         CodeFirst = new CodeFirstProvider(this);
         action(this);
     }
@@ -25,7 +25,7 @@ public class SqlSugarClient
     /// <summary>Runs one statement whose values are bound as @p0, @p1, ... and hands the command to <paramref name="run"/>.</summary>
     internal TResult Run<TResult>(string sql, IEnumerable<object> values, Func<MySqlCommand, TResult> run)
     {
-        using var connection = new MySqlConnection(CurrentConnectionConfig.ConnectionString);
+        using var connection = new MySqlConnection(config.ConnectionString);
         connection.Open();
         using var command = new MySqlCommand(sql, connection);
         foreach (var value in values) command.Parameters.AddWithValue("@p" + command.Parameters.Count, value);
