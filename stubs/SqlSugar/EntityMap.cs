@@ -12,8 +12,11 @@ internal sealed record Column(PropertyInfo Property, string SqlType, bool IsNull
         $"`{Name}` {SqlType} {(IsNullable ? "NULL" : "NOT NULL")}" +
         (DefaultValue == null ? "" : $" DEFAULT '{DefaultValue.Replace("'", "''")}'");
 
-    /// <summary>The value as it is sent to the database.</summary>
-    public object ToDb(object entity) => Property.GetValue(entity) switch
+    /// <summary>The entity's value of this column as it is sent to the database.</summary>
+    public object ToDb(object entity) => DbValue(Property.GetValue(entity));
+
+    /// <summary>A value as it is sent to the database.</summary>
+    public static object DbValue(object? value) => value switch
     {
         null => DBNull.Value,
         Guid g => g.ToString(),
@@ -43,10 +46,10 @@ internal sealed class EntityMap
     public IReadOnlyList<Column> Keys { get; }
 
     /// <summary>The table name; a split table's {year}{month}{day} is this month's, day fixed at 01.</summary>
-    public string Table => !split ? tableName : tableName
-        .Replace("{year}", DateTime.Now.ToString("yyyy"))
-        .Replace("{month}", DateTime.Now.ToString("MM"))
-        .Replace("{day}", "01");
+    public string Table => !split ? tableName : SplitName(DateTime.Now);
+
+    string SplitName(DateTime now) =>
+        tableName.Replace("{year}", now.ToString("yyyy")).Replace("{month}", now.ToString("MM")).Replace("{day}", "01");
 
     EntityMap(Type type)
     {

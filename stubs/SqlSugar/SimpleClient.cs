@@ -4,7 +4,7 @@ namespace SqlSugar;
 
 public class SimpleClient<T> where T : class, new()
 {
-    static EntityMap Map => EntityMap.For(typeof(T));
+    static readonly EntityMap Map = EntityMap.For(typeof(T));
 
     readonly SqlSugarClient context;
 
@@ -22,7 +22,7 @@ public class SimpleClient<T> where T : class, new()
 
     /// <summary>The row whose first key column holds <paramref name="id"/>, or null.</summary>
     public T? GetById(object id) =>
-        Query($"WHERE `{Map.Keys[0].Name}` = @p0", id is Guid g ? g.ToString() : id).FirstOrDefault();
+        Query($"WHERE `{Map.Keys[0].Name}` = @p0", Column.DbValue(id)).FirstOrDefault();
 
     public List<T> GetList() => Query("");
 
