@@ -36,7 +36,6 @@ public enum NavigateType
 {
     OneToOne,
     OneToMany,
-    ManyToMany,
 }
 
 /// <summary>Marks a navigation property; it is no column of its own.</summary>

@@ -42,7 +42,7 @@ public class TblDirectorBoard : BaseEntity
     /// <summary>
     /// Slave navigation to Tbl.Client.Id
     /// </summary>
-    [Navigate(NavigateType.ManyToMany, nameof(ClientId), nameof(TblClient.Id))]
+    [Navigate(NavigateType.OneToOne, nameof(ClientId))]
     public virtual TblClient TblClient  { get; set; }
     #endregion Properties
     
