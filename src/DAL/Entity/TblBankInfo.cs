@@ -98,7 +98,7 @@ public class TblBankInfo : BaseEntity
     /// <summary>
     /// Same mapping as above, with the owning client set.
     /// </summary>
-    public TblBankInfo(BankInfoModel item, Guid cl)
+    public TblBankInfo(BankInfoModel item, Guid clientId)
     {
         BankName = item.BankName;
         BranchName = item.BranchName;
@@ -106,7 +106,7 @@ public class TblBankInfo : BaseEntity
         AccountType = item.AccountType;
         SwiftCode = item.SwiftCode;
         Country = "";
-        ClientId = cl;
+        ClientId = clientId;
         Address1 = item.Address1;
         Address2 = item.Address2;
         Address3 = item.Address3;
