@@ -289,7 +289,7 @@ public class TblClient : BaseEntity
     /// <summary>
     /// Slave navigation to Tbl.Shareholders.ClientId
     /// </summary>
-    [Navigate(NavigateType.OneToMany, nameof(TblDirectorBoard.ClientId))]
+    [Navigate(NavigateType.OneToMany, nameof(Entity.TblShareholders.ClientId))]
     public virtual List<TblShareholders> TblShareholders { get; set; }
 
     /// <summary>
@@ -306,13 +306,13 @@ public class TblClient : BaseEntity
     /// <summary>
     /// Slave navigation to Tbl.Transation.ClientId
     /// </summary>
-    [Navigate(NavigateType.OneToMany, nameof(TblDocument.ClientId))]
+    [Navigate(NavigateType.OneToMany, nameof(Entity.TblTransation.ClientId))]
     public virtual List<TblTransation> TblTransation { get; set; }
     
     /// <summary>
     /// Slave navigation to Tbl.Submission.ClientId
     /// </summary>
-    [Navigate(NavigateType.OneToMany, nameof(TblDocument.ClientId))]
+    [Navigate(NavigateType.OneToMany, nameof(TblSubmission.ClientId))]
     public virtual List<TblSubmission> TblSubmissions { get; set; }
     #endregion Properties
 }
