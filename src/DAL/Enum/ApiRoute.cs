@@ -1,9 +1,8 @@
 namespace E_KYC.DAL.Enum
 {
     /// <summary>
-    /// Declared in the E_KYC.DAL.Enum namespace despite its folder. Strings such as List, Add,
-    /// Update and Delete repeat in Admin, AdminGroup and Client, so a route is identified by its
-    /// class and constant, not by the string alone.
+    /// Strings such as List, Add, Update and Delete repeat in Admin, AdminGroup and Client, so a
+    /// route is identified by its class and constant, not by the string alone.
     /// </summary>
     public static class ApiRoute
     {
