@@ -21,13 +21,13 @@ public class RedisRepositoryTests
         Assert.True(await redis.SetStringAsync(key, "123456", TimeSpan.FromMinutes(5), RedisDbEnum.OTP));
         Assert.Equal("123456", (string?)await redis.GetStringAsync(key, RedisDbEnum.OTP));
         Assert.True((await redis.GetStringAsync(key)).IsNull);
-        Assert.InRange(Connection.Value.GetDatabase(15).KeyTimeToLive(key)!.Value, TimeSpan.FromMinutes(4), TimeSpan.FromMinutes(5));
+        Assert.InRange(Connection.Value.GetDatabase((int)RedisDbEnum.OTP).KeyTimeToLive(key)!.Value, TimeSpan.FromMinutes(4), TimeSpan.FromMinutes(5));
 
         await redis.SetStringAsync(RedisDbKey.Setting, "{}", null);
-        Assert.Equal("{}", (string?)await Connection.Value.GetDatabase(14).StringGetAsync("Setting"));
-        Assert.Null(Connection.Value.GetDatabase(14).KeyTimeToLive("Setting"));
+        Assert.Equal("{}", (string?)await Connection.Value.GetDatabase((int)RedisDbEnum.General).StringGetAsync("Setting"));
+        Assert.Null(Connection.Value.GetDatabase((int)RedisDbEnum.General).KeyTimeToLive("Setting"));
         Assert.Equal("{}", (string?)await redis.GetStringWithExpiryAsync("Setting", TimeSpan.FromSeconds(30)));
-        Assert.NotNull(Connection.Value.GetDatabase(14).KeyTimeToLive("Setting"));
+        Assert.NotNull(Connection.Value.GetDatabase((int)RedisDbEnum.General).KeyTimeToLive("Setting"));
         Assert.True(await redis.KeyDeleteAsync(RedisDbKey.Setting));
     }
 
